@@ -15,11 +15,11 @@ namespace Converter
     /// </summary>
     public class Measurements
     {
-	public const double MILE_AS_METERS = 1609.300048828125; //equivalent sizes for US to metric conversion
+	public const double MILE_AS_METERS = 1609.3f; //equivalent sizes for US to metric conversion
 	/// <summary>
 	/// This is the sole link between the systems: 1 km = 1000 / 0.9144 ≈ 1093.61 yd ≈ 0.6214 mi.
 	/// </summary>
-	public const double YARD_AS_METERS = 0.91439998149871826;
+	public const double YARD_AS_METERS = 0.9144f;
 	public const int INCH_IN_FEET = 12;
 	public const int FEET_IN_YARD = 3;
 	public const int YARDS_IN_MILE = 1760;
@@ -118,7 +118,7 @@ namespace Converter
 	/// <summary>
 	/// Kelvin = Celsius + offset, so 0 K is about -273.15 °C.
 	/// </summary>
-	public const double CELSIUS_OFFSET = 273.14999389648438;
+	public const double CELSIUS_OFFSET = 273.15f;
 
 	public static double metricTemperatureToUsTemperature(double value,
 							      TLaMetricTemperature metricTemperature,
