@@ -30,9 +30,9 @@ namespace Converter
 	{
 	    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 	    this.usText = new System.Windows.Forms.TextBox();
-	    this.useAmountLabel = new System.Windows.Forms.Label();
+	    this.usAmountLabel = new System.Windows.Forms.Label();
 	    this.usCombo = new System.Windows.Forms.ComboBox();
-	    this.useUnitLabel = new System.Windows.Forms.Label();
+	    this.usUnitLabel = new System.Windows.Forms.Label();
 	    this.metricText = new System.Windows.Forms.TextBox();
 	    this.metricAmountLabel = new System.Windows.Forms.Label();
 	    this.metricCombo = new System.Windows.Forms.ComboBox();
@@ -53,10 +53,10 @@ namespace Converter
 	    this.usText.Name = "usText";
 	    this.usText.TextChanged += new System.EventHandler(this.usText_TextChanged);
 	    // 
-	    // useAmountLabel
+	    // usAmountLabel
 	    // 
-	    resources.ApplyResources(this.useAmountLabel, "useAmountLabel");
-	    this.useAmountLabel.Name = "useAmountLabel";
+	    resources.ApplyResources(this.usAmountLabel, "usAmountLabel");
+	    this.usAmountLabel.Name = "usAmountLabel";
 	    // 
 	    // usCombo
 	    // 
@@ -64,10 +64,10 @@ namespace Converter
 	    resources.ApplyResources(this.usCombo, "usCombo");
 	    this.usCombo.Name = "usCombo";
 	    // 
-	    // useUnitLabel
+	    // usUnitLabel
 	    // 
-	    resources.ApplyResources(this.useUnitLabel, "useUnitLabel");
-	    this.useUnitLabel.Name = "useUnitLabel";
+	    resources.ApplyResources(this.usUnitLabel, "usUnitLabel");
+	    this.usUnitLabel.Name = "usUnitLabel";
 	    // 
 	    // metricText
 	    // 
@@ -142,9 +142,9 @@ namespace Converter
 	    resources.ApplyResources(this, "$this");
 	    this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 	    this.Controls.Add(this.usText);
-	    this.Controls.Add(this.useAmountLabel);
+	    this.Controls.Add(this.usAmountLabel);
 	    this.Controls.Add(this.usCombo);
-	    this.Controls.Add(this.useUnitLabel);
+	    this.Controls.Add(this.usUnitLabel);
 	    this.Controls.Add(this.metricText);
 	    this.Controls.Add(this.metricAmountLabel);
 	    this.Controls.Add(this.metricCombo);
@@ -165,9 +165,9 @@ namespace Converter
 	#endregion
 
 	private System.Windows.Forms.TextBox usText;
-	private System.Windows.Forms.Label useAmountLabel;
+	private System.Windows.Forms.Label usAmountLabel;
 	private System.Windows.Forms.ComboBox usCombo;
-	private System.Windows.Forms.Label useUnitLabel;
+	private System.Windows.Forms.Label usUnitLabel;
 	private System.Windows.Forms.TextBox metricText;
 	private System.Windows.Forms.Label metricAmountLabel;
 	private System.Windows.Forms.ComboBox metricCombo;

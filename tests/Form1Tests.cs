@@ -79,7 +79,7 @@ namespace Converter.Tests
 	{
 	    Assert.Equal("Converter", form.Text);
 	    Assert.Equal(new[] { "Quantity", "Metric unit", "Metric amount", "US unit", "US amount" },
-			 new[] { "typeLabel", "metricUnitLabel", "metricAmountLabel", "useUnitLabel", "useAmountLabel" }.Select(name => find<Label>(name).Text));
+			 new[] { "typeLabel", "metricUnitLabel", "metricAmountLabel", "usUnitLabel", "usAmountLabel" }.Select(name => find<Label>(name).Text));
 
 	    Control[] controls = form.Controls.Cast<Control>().Where(control => !(control is MenuStrip)).ToArray();
 	    Assert.Equal(10, controls.Length);
