@@ -20,7 +20,7 @@ namespace Converter
 	/// This is the sole link between the systems: 1 km = 1000 / 0.9144 ≈ 1093.61 yd ≈ 0.6214 mi.
 	/// </summary>
 	public const double YARD_AS_METERS = 0.9144f;
-	public const int INCH_IN_FEET = 12;
+	public const int INCHES_IN_FOOT = 12;
 	public const int FEET_IN_YARD = 3;
 	public const int YARDS_IN_MILE = 1760;
 
@@ -66,7 +66,7 @@ namespace Converter
 		    return (valueAsYards * FEET_IN_YARD);
 		case TLaUsLength.ulInch:
 		    // There are 36 inches per yard, so 1 m ≈ 1.0936 × 36 ≈ 39.37 in.
-		    return (FEET_IN_YARD * INCH_IN_FEET * valueAsYards);
+		    return (FEET_IN_YARD * INCHES_IN_FOOT * valueAsYards);
 		default:
 		    return valueAsYards;
 	    }
@@ -90,7 +90,7 @@ namespace Converter
 		    valueAsYards = value / FEET_IN_YARD;
 		    break;
 		case TLaUsLength.ulInch:
-		    valueAsYards = value / (FEET_IN_YARD * INCH_IN_FEET);
+		    valueAsYards = value / (FEET_IN_YARD * INCHES_IN_FOOT);
 		    break;
 		default:
 		    valueAsYards = value;
