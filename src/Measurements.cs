@@ -125,7 +125,6 @@ namespace Converter
 							      TLaUsTemperature usTemperature)
 	{
 	    double valueAsCelsius;
-	    double result;
 
 	    switch (metricTemperature)
 	    {
@@ -139,9 +138,7 @@ namespace Converter
 
 	    // Only Fahrenheit exists, so usTemperature is not consulted. 100 °C gives 212 °F, and 0 K
 	    // gives about -459.67 °F.
-	    result = ((1.8) * valueAsCelsius) + 32;
-
-	    return result;
+	    return ((1.8 * valueAsCelsius) + 32);
 	}
 
 	public static double usTemperatureToMetricTemperature(double value,
@@ -149,12 +146,10 @@ namespace Converter
 							      TLaMetricTemperature metricTemperature)
 	{
 
-	    double valueAsFahrenheit;
 	    double valueAsCelsius;
 
-	    valueAsFahrenheit = value;
 	    // 212 °F gives 100 °C, then 373.15 K with the offset.
-	    valueAsCelsius = (valueAsFahrenheit - 32) / 1.8;
+	    valueAsCelsius = (value - 32) / 1.8;
 
 	    switch (metricTemperature)
 	    {
